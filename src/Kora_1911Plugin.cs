@@ -14,6 +14,8 @@ namespace SymeVex.Kora_1911;
 [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
 public partial class Kora_1911Plugin : BaseUnityPlugin
 {
+    internal static new BepInEx.Logging.ManualLogSource Logger;
+
     /// <summary>
     /// Folder holding this plugin's assembly, resolved once when the type initializes.
     /// </summary>
